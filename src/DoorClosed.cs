@@ -1,0 +1,57 @@
+using UnityEngine;
+using System.Collections;
+
+public class DoorClosed : MonoBehaviour {
+
+	bool ClosedAlert = false;
+	private GUIStyle Style;
+		public float lockedDoorTimer = 2.0f;
+	void Start ()
+	{
+		Style = new GUIStyle ();
+				Style.fontSize = 40;
+		
+}
+	/// <summary>
+	/// Only an object named exactly "Player" raises the alert; other colliders are ignored.
+	/// </summary>
+	void OnTriggerEnter (Collider iCollider)
+	{			
+		if (iCollider.transform.name == "Player") {
+						ClosedAlert = true;
+				}
+		
+}
+
+	void OnTriggerExit (Collider uCollider)	{
+		// Any collider leaving starts the countdown, so the warning lingers lockedDoorTimer
+		// seconds.
+		StartCoroutine (DoCheck ());
+}	
+
+	IEnumerator DoCheck ()
+	{
+		
+			yield return new WaitForSeconds (lockedDoorTimer);
+			
+		
+		ClosedAlert = false;
+
+		
+}	
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+
+	void OnGUI ()
+	{
+
+		if (ClosedAlert) {
+			GUI.Label (new Rect (420, 10, 400, 100), "Door locked ! ", Style);
+		}
+
+		
+	}
+}

@@ -1,0 +1,22 @@
+using UnityEngine;
+
+public class LoadLevel : MonoBehaviour {
+
+	// Use this for initialization
+	void Start () {
+	
+	}
+
+public void changeToScene (string LoadLevel)
+	{
+				Application.LoadLevel (LoadLevel);
+	
+		}
+
+	public void exit()
+	{
+		// Application.Quit has no effect while playing inside the Unity editor.
+		Application.Quit ();
+	}
+
+}
