@@ -4,6 +4,12 @@ public class GoToRandom : MonoBehaviour {
 	
 	float r;
 	
+	// Sent by RoomFinishedTrigger to the object tagged "Root": the same random choice of next room.
+	void RoomFinished()
+	{
+		OnTriggerEnter();
+	}
+
 void OnTriggerEnter()
 	{
 		// Four bands one unit wide give each scene about a one-in-four chance.
