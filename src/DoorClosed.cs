@@ -19,6 +19,7 @@ public class DoorClosed : MonoBehaviour {
 	{			
 		if (iCollider.transform.name == "Player") {
 						ClosedAlert = true;
+						StopAllCoroutines ();
 				}
 		
 }

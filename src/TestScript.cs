@@ -26,14 +26,14 @@ public class TestScript : MonoBehaviour {
 		if( iCollider.transform.name == "Player" )
 		{
 			display = true;
+			StopAllCoroutines();
 		}	
 		
 	}
 	
 	void OnTriggerExit( Collider uCollider ) 
 	{
-		// Each exit starts its own five-second countdown; an earlier one can hide the box after
-		// re-entry.
+		// Each exit starts a five-second countdown; the player entering again stops it.
 		StartCoroutine( DoCheck() );
 	}
 	
