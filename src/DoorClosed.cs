@@ -25,9 +25,9 @@ public class DoorClosed : MonoBehaviour {
 }
 
 	void OnTriggerExit (Collider uCollider)	{
-		// Any collider leaving starts the countdown, so the warning lingers lockedDoorTimer
-		// seconds.
-		StartCoroutine (DoCheck ());
+		// Player leaving starts the countdown, so the warning lingers lockedDoorTimer seconds.
+		if (uCollider.transform.name == "Player")
+			StartCoroutine (DoCheck ());
 }	
 
 	IEnumerator DoCheck ()

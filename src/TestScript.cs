@@ -33,8 +33,9 @@ public class TestScript : MonoBehaviour {
 	
 	void OnTriggerExit( Collider uCollider ) 
 	{
-		// Each exit starts a five-second countdown; the player entering again stops it.
-		StartCoroutine( DoCheck() );
+		// Player leaving starts a five-second countdown; the player entering again stops it.
+		if( uCollider.transform.name == "Player" )
+			StartCoroutine( DoCheck() );
 	}
 	
 	IEnumerator DoCheck()

@@ -108,7 +108,7 @@ public class JobTests {
 		Assert.Equal ("""
 			1.0 shows label(40pt) "Door locked ! "
 			3.7 shows nothing
-			""", Run ("DoorClosed", "set:lockedDoorTimer=0.5", "enter:Box", "wait:1", "enter:Player", "wait:1", "exit:Player", "wait:0.2", "enter:Player", "wait:1", "exit:Player", "wait:1"));
+			""", Run ("DoorClosed", "set:lockedDoorTimer=0.5", "enter:Box", "wait:1", "enter:Player", "wait:1", "exit:Player", "wait:0.2", "enter:Player", "exit:Box", "wait:1", "exit:Player", "wait:1"));
 	}
 
 	[Fact]
@@ -119,7 +119,7 @@ public class JobTests {
 			8.0 log About to do Something
 			13.0 log Do Something
 			13.0 shows nothing
-			""", Run ("TestScript", "set:text=Hi there", "enter:Box", "wait:1", "enter:Player", "wait:1", "exit:Player", "wait:3", "enter:Player", "wait:3", "exit:Player", "wait:6"));
+			""", Run ("TestScript", "set:text=Hi there", "enter:Box", "wait:1", "enter:Player", "wait:1", "exit:Player", "wait:3", "enter:Player", "exit:Box", "wait:3", "exit:Player", "wait:6"));
 	}
 
 	[Fact]
