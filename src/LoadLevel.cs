@@ -7,9 +7,9 @@ public class LoadLevel : MonoBehaviour {
 	
 	}
 
-public void changeToScene (string LoadLevel)
+public void changeToScene (string sceneName)
 	{
-				Application.LoadLevel (LoadLevel);
+				Application.LoadLevel (sceneName);
 	
 		}
 
